@@ -11,8 +11,8 @@ public class SF_oS_PROFILE_BasicStatCtrlTests
     // The constant each field's cold start reads, as the block's comment pairs them.
     static object Expected(FieldInfo field) =>
         field.FieldType == typeof(bool) ? field.Name.StartsWith("S_") ? SF_oS_PROFILE_BasicStatCtrl.__CONST_SAFEBOOL_0 : SF_oS_PROFILE_BasicStatCtrl.__CONST_BOOL_0
-        : field.FieldType == typeof(byte) ? (object)SF_oS_PROFILE_BasicStatCtrl.__CONST_SAFEBYTE_0
-        : field.FieldType == typeof(short) ? (object)SF_oS_PROFILE_BasicStatCtrl.__CONST_INT_0
+        : field.FieldType == typeof(byte) ? SF_oS_PROFILE_BasicStatCtrl.__CONST_SAFEBYTE_0
+        : field.FieldType == typeof(short) ? SF_oS_PROFILE_BasicStatCtrl.__CONST_INT_0
         : field.FieldType == typeof(int) ? (object)SF_oS_PROFILE_BasicStatCtrl.__CONST_DINT_0
         : SF_oS_PROFILE_BasicStatCtrl.__CONST_WORD_0;
 
